@@ -9,7 +9,7 @@ public class TelvenorEmailSendTemplate
     public IEnumerable<string> Bcc { get; set; }
     public string Subject { get; set; }
     public string Content { get; set; }
-    public TelvenorEmailConfiguration Configuration { get; set; }
+    public TelvenorEmailTemplateConfiguration Configuration { get; set; }
 
     /// <summary>
     /// Private, so code outside this class cannot build an instance without recipients, subject,
@@ -23,7 +23,7 @@ public class TelvenorEmailSendTemplate
     /// Cc and Bcc stay null with this overload, so senders must accept null copy lists as well as
     /// empty ones.
     /// </summary>
-    public TelvenorEmailSendTemplate(IEnumerable<string> to, string subject, string content, TelvenorEmailConfiguration configuration)
+    public TelvenorEmailSendTemplate(IEnumerable<string> to, string subject, string content, TelvenorEmailTemplateConfiguration configuration)
     {
         // No argument is checked, so a null recipient list or configuration passes through
         // unchanged.
@@ -33,7 +33,7 @@ public class TelvenorEmailSendTemplate
         Configuration = configuration;
     }
     
-    public TelvenorEmailSendTemplate(IEnumerable<string> to, string subject, string content, TelvenorEmailConfiguration configuration, List<string> cc)
+    public TelvenorEmailSendTemplate(IEnumerable<string> to, string subject, string content, TelvenorEmailTemplateConfiguration configuration, List<string> cc)
     {
         To = to;
         // Stores the caller's list by reference, so later changes to that list show up here.
@@ -43,7 +43,7 @@ public class TelvenorEmailSendTemplate
         Configuration = configuration;
     }
     
-    public TelvenorEmailSendTemplate(IEnumerable<string> to, string subject, string content, TelvenorEmailConfiguration configuration, List<string> cc, List<string> bcc)
+    public TelvenorEmailSendTemplate(IEnumerable<string> to, string subject, string content, TelvenorEmailTemplateConfiguration configuration, List<string> cc, List<string> bcc)
     {
         To = to;
         Cc = cc;
